@@ -24,6 +24,8 @@ namespace IXVEVO.Displays.CommandEngine.PacketParser
 
         public uint DataLength { get; set; }
 
+        public byte Checksum { get; private set; }
+
         public HeaderPacket()
         {
         }
@@ -33,6 +35,15 @@ namespace IXVEVO.Displays.CommandEngine.PacketParser
             PacketId = headerPacket.PacketId;
             CommandType = headerPacket.CommandType;
             DataLength = headerPacket.DataLength;
+        }
+
+        public void CalculateChecksum()
+        {
+            Checksum = 0;
+            foreach (var value in GetBytes() ?? new byte[0])
+            {
+                Checksum ^= value;
+            }
         }
 
         public void Create(byte[] bytes)

@@ -1,0 +1,9 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum AckType
+    {
+        CommandStatus,
+        TransferStatus,
+        TheftDeterrentStatus
+    }
+}

@@ -1,0 +1,9 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum CapabilityReadStatus
+    {
+        InProgress,
+        Completed,
+        Failed
+    }
+}

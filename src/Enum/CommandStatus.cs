@@ -1,0 +1,9 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum CommandStatus
+    {
+        Pending,
+        Success,
+        Failed
+    }
+}

@@ -1,0 +1,14 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum CommandType : byte
+    {
+        Command,
+        Initialize,
+        DataRequest,
+        DataResult,
+        AckResponse,
+        Message,
+        VcpCommand,
+        TheftDeterrent
+    }
+}

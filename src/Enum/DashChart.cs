@@ -1,0 +1,10 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum DashChart
+    {
+        Manufacture,
+        DisplayStatus,
+        BackLightHours,
+        YearOfManufacture
+    }
+}

@@ -1,0 +1,11 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum DisplayStatus
+    {
+        On,
+        Standby,
+        Suspend,
+        Off,
+        Disconnected
+    }
+}

@@ -1,0 +1,8 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum FeatureValueType
+    {
+        Monitor,
+        Profile
+    }
+}

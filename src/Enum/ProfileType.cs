@@ -1,0 +1,8 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum ProfileType
+    {
+        Default,
+        Custom
+    }
+}

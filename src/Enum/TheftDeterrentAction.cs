@@ -1,0 +1,9 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum TheftDeterrentAction
+    {
+        Enable,
+        Disable,
+        ChangePin
+    }
+}
