@@ -29,10 +29,10 @@ namespace IXVEVO.Displays.CommandEngine.PacketParser
         public CommandPacket(CommandPacket packet)
         {
             HostName = packet.HostName;
-            MonitorSerialNumbers = packet.MonitorSerialNumbers;
+            MonitorSerialNumbers = new List<string>(packet.MonitorSerialNumbers);
             ModuleId = packet.ModuleId;
             GetSet = packet.GetSet;
-            Commands = packet.Commands;
+            Commands = new List<Command>(packet.Commands);
         }
 
         public void AddMonitor(string monitorSerialNumber)

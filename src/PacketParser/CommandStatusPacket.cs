@@ -25,7 +25,7 @@ namespace IXVEVO.Displays.CommandEngine.PacketParser
         {
             HostName = packet.HostName;
             MonitorSerialNumber = packet.MonitorSerialNumber;
-            Commands = packet.Commands;
+            Commands = new List<Command>(packet.Commands);
         }
 
         public void AddCommand(Command command)

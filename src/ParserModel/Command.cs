@@ -22,6 +22,7 @@ namespace IXVEVO.Displays.CommandEngine.ParserModel
             CommandId = command.CommandId;
             Value = command.Value;
             FeatureType = command.FeatureType;
+            CommandStatus = command.CommandStatus;
             StringValue = command.StringValue;
         }
     }

@@ -26,23 +26,31 @@ namespace IXVEVO.Displays.CommandEngine.Tests
             Assert.Equal(2, copy.CommandCount);
             Assert.Equal(new ushort[] { 0x10, 0x12 }, copy.Commands.Select(command => command.CommandId));
 
-            packet.ClearMonitors();
-            packet.ClearCommands();
-            Assert.Equal(0, packet.MonitorCount);
-            Assert.Equal(0, packet.CommandCount);
+            copy.ClearMonitors();
+            copy.ClearCommands();
+            Assert.Equal(0, copy.MonitorCount);
+            Assert.Equal(0, copy.CommandCount);
+            Assert.Equal(2, packet.MonitorCount);
+            Assert.Equal(2, packet.CommandCount);
+
+            var statusPacket = new CommandStatusPacket();
+            statusPacket.AddCommand(new Command { CommandId = 0x10 });
+            new CommandStatusPacket(statusPacket).ClearCommands();
+            Assert.Equal(1, statusPacket.CommandCount);
         }
 
         [Fact]
         public void MonitorAddCommandKeepsACopy()
         {
             var monitor = new Monitor();
-            var command = new Command { CommandId = 0x10, Value = 50 };
+            var command = new Command { CommandId = 0x10, Value = 50, CommandStatus = CommandStatus.Success };
 
             monitor.AddCommand(command);
             command.Value = 80;
 
             Assert.Equal(1, monitor.CommandCount);
             Assert.Equal(50u, monitor.Commands[0].Value);
+            Assert.Equal(CommandStatus.Success, monitor.Commands[0].CommandStatus);
         }
     }
 }
