@@ -87,8 +87,7 @@ namespace IXVEVO.Displays.CommandEngine.PacketParser
             bytes.Add((byte)CommandType);
             convertedBytes = BitConverter.GetBytes(DataLength);
             bytes.AddRange(convertedBytes);
-            convertedBytes = bytes.ToArray();
-            return convertedBytes;
+            return bytes.ToArray();
         }
     }
 }
